@@ -2,6 +2,8 @@ namespace FME.Localization.Foundation.Implementation
 {
     internal sealed class _Dialog : global::FME.Localization.Foundation.Private.Dialog
     {
+        internal static bool DummyMember;
+
         static _Dialog()
         {
             global::FME.Localization.Foundation.Private.Dialog.Settings_Save_Error_ = "Při ukládání nastavení došlo k\u00A0chybě.  Zkontrolujte, zda jste nezadali neplatné údaje, a zkuste to znovu.";

@@ -2,6 +2,8 @@ namespace FME.Localization.Foundation.Implementation
 {
     internal sealed class _View : global::FME.Localization.Foundation.Private.View
     {
+        internal static bool DummyMember;
+
         static _View()
         {
             global::FME.Localization.Foundation.Private.View.AllContent_ = "Veškerý obsah";

@@ -5,6 +5,8 @@ namespace FME.Localization.Foundation.Implementation
 
     internal sealed class LocalizedAppStrings : App
     {
+        internal static bool DummyMember;
+
         static LocalizedAppStrings()
         {
             MainAppTitle_ = "LANLETRA Fusion Media Explorer";

@@ -7,6 +7,8 @@ namespace FME.Localization.Foundation.Implementation
 	/// </remarks>
 	internal sealed class _Common : FME.Localization.Foundation.Private.Common
 	{
+	internal static bool DummyMember;
+
 	static	_Common ()
 		{
 		FME.Localization.Foundation.Private.Common.AC3Warning_ = "V\u00A0systému nebyl zjištěn kompatibilní kodek AC3 nebo Dolby® Digital. Chcete-li používat tuto funkci, stáhněte si nebo nainstalujte kompatibilní kodek.";

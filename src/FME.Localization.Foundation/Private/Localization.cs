@@ -1,0 +1,6 @@
+namespace FME.Localization.Foundation.Private
+{
+    public abstract class Localization
+    {
+    }
+}
