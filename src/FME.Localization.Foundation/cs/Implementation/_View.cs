@@ -45,7 +45,7 @@ namespace FME.Localization.Foundation.Implementation
             global::FME.Localization.Foundation.Private.View.TasksWatchVideoTitle_ = "Sledovat video";
             global::FME.Localization.Foundation.Private.View.TasksWebViewTitle_ = "Webové zobrazení";
             global::FME.Localization.Foundation.Private.View.TwitterContent_ = "Obsah služby Twitter";
-            global::FME.Localization.Foundation.Private.View.WebContent_ = "Webovýp obsah";
+            global::FME.Localization.Foundation.Private.View.WebContent_ = "Webový obsah";
         }
 
         public _View()

@@ -27,7 +27,7 @@ namespace FME.Localization.Foundation.Implementation
 		FME.Localization.Foundation.Private.Common.AddGroupDlgTitle_ = "Nastavit skupinu";
 		FME.Localization.Foundation.Private.Common.AddRow_ = "Přidat řádek";
 		FME.Localization.Foundation.Private.Common.AddToFavoritesTooltip_ = "Přidat mezi Oblíbené";
-		FME.Localization.Foundation.Private.Common.AddToPlaylistTooltip_ = "kPřidat do seznamu stop";
+		FME.Localization.Foundation.Private.Common.AddToPlaylistTooltip_ = "Přidat do seznamu stop";
 		FME.Localization.Foundation.Private.Common.AddingFacebook_ = "Přidání účtu pro sociální sítě: Facebook";
 		FME.Localization.Foundation.Private.Common.AddingFlickr_ = "Přidání účtu pro sociální sítě: Flickr";
 		FME.Localization.Foundation.Private.Common.AddingTwitter_ = "Přidání účtu pro sociální sítě: Twitter";
@@ -586,7 +586,7 @@ namespace FME.Localization.Foundation.Implementation
 		FME.Localization.Foundation.Private.Common.WizardScreenTextWelcome_ = "Vítejte v\u00A0aplikaci LANLETRA Fusion Media Explorer.  Chcete-li aplikaci nastavit, klikněte na tlačítko „Další“ nebo ukončete průvodce kliknutím na tlačítko „Přeskočit“.";
 		FME.Localization.Foundation.Private.Common.WizardScreenTitleAlias_ = "Přiřadit aliasy";
 		FME.Localization.Foundation.Private.Common.WizardScreenTitleAppSettings_ = "Nastavit možnosti aplikace";
-		FME.Localization.Foundation.Private.Common.WizardScreenTitleFinished_ = "Instalace byly dokončena";
+		FME.Localization.Foundation.Private.Common.WizardScreenTitleFinished_ = "Instalace byla dokončena";
 		FME.Localization.Foundation.Private.Common.WizardScreenTitleGroups_ = "Seskupit mé kontakty";
 		FME.Localization.Foundation.Private.Common.WizardScreenTitleProviders_ = "Nastavte účty online";
 		FME.Localization.Foundation.Private.Common.WizardScreenTitleSelect_ = "Nastavit aplikaci LANLETRA Fusion Media Explorer";
@@ -595,7 +595,7 @@ namespace FME.Localization.Foundation.Implementation
 		FME.Localization.Foundation.Private.Common.WizardWelcome_ = "Vítejte v\u00A0aplikaci LANLETRA Fusion Media Explorer";
 		FME.Localization.Foundation.Private.Common.Yes_ = "Ano";
 		FME.Localization.Foundation.Private.Common.YouTubeAuthenticationPrompt_ = "Zadejte údaje účtu YouTube:";
-		FME.Localization.Foundation.Private.Common.YouTubeUploadWarning_ = "Klinutím na tlačítko „Odeslat“ potvrzujete, že jste vlastníky všech práv k\u00A0danému obsahu nebo že vás vlastník práv oprávnil k\u00A0veřejnému zpřístupnění obsahu na webových stránkách YouTube a že obsah je i v ostatních ohledech v\u00A0souladu s\u00A0Podmínkami poskytování služeb YouTube, které jsou uvedeny na adrese http://www.youtube.com/t/terms.";
+		FME.Localization.Foundation.Private.Common.YouTubeUploadWarning_ = "Kliknutím na tlačítko „Odeslat“ potvrzujete, že jste vlastníky všech práv k\u00A0danému obsahu nebo že vás vlastník práv oprávnil k\u00A0veřejnému zpřístupnění obsahu na webových stránkách YouTube a že obsah je i v ostatních ohledech v\u00A0souladu s\u00A0Podmínkami poskytování služeb YouTube, které jsou uvedeny na adrese http://www.youtube.com/t/terms.";
 		FME.Localization.Foundation.Private.Common.YouTube_ = "YouTube";
 		FME.Localization.Foundation.Private.Common.ZoomLabel_ = "Přiblížit";
 		FME.Localization.Foundation.Private.Common.nFacebookPhotos_ = "- Počet fotografií: {0}";
